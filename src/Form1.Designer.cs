@@ -473,7 +473,7 @@ namespace THE_QUEST_FINAL_LAB
             this.GhostHitPointsCaption2.Name = "GhostHitPointsCaption2";
             this.GhostHitPointsCaption2.Size = new System.Drawing.Size(35, 13);
             this.GhostHitPointsCaption2.TabIndex = 46;
-            this.GhostHitPointsCaption2.Text = "Ghoul";
+            this.GhostHitPointsCaption2.Text = "Ghost";
             this.GhostHitPointsCaption2.Visible = false;
             // 
             // btnConfigure

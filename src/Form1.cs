@@ -47,8 +47,8 @@ namespace THE_QUEST_FINAL_LAB
             game = new Game(new Rectangle(78, 57, 420, 155));
        
             game.NewLevel(random);
-            UpdateCharacters();
             this.Text = "The Quest By: Lorrimex Dorrero";
+            UpdateCharacters();
 
         }
 
