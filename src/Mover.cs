@@ -20,7 +20,7 @@ namespace THE_QUEST_FINAL_LAB
         }
 
         // True when the point is closer than the distance on both axes
-        public bool Nearby(Point locationToCheck, int distance)
+        protected bool Nearby(Point locationToCheck, int distance)
         {
             return Math.Abs(location.X - locationToCheck.X) < distance
                 && Math.Abs(location.Y - locationToCheck.Y) < distance;
