@@ -8,19 +8,18 @@ namespace THE_QUEST_FINAL_LAB
     public class Game
     {
         private Player player;
-        private Rectangle boundaries;
 
         public List<Enemy> Enemies { get; private set; }
         public Weapon WeaponInRoom { get; private set; }
         public int Level { get; private set; }
 
-        public Rectangle Boundaries { get { return boundaries; } }
+        public Rectangle Boundaries { get; private set; }
         public Point PlayerLocation { get { return player.Location; } }
         public int PlayerHitPoints { get { return player.HitPoints; } }
 
         public Game(Rectangle boundaries)
         {
-            this.boundaries = boundaries;
+            Boundaries = boundaries;
             Enemies = new List<Enemy>();
             player = new Player(this, new Point(boundaries.Left, boundaries.Top));
         }
@@ -77,8 +76,8 @@ namespace THE_QUEST_FINAL_LAB
         private Point GetRandomLocation(Random random)
         {
             return new Point(
-                boundaries.Left + random.Next(boundaries.Width / Mover.MoveInterval) * Mover.MoveInterval,
-                boundaries.Top + random.Next(boundaries.Height / Mover.MoveInterval) * Mover.MoveInterval);
+                Boundaries.Left + random.Next(Boundaries.Width / Mover.MoveInterval) * Mover.MoveInterval,
+                Boundaries.Top + random.Next(Boundaries.Height / Mover.MoveInterval) * Mover.MoveInterval);
         }
 
         // Every level past the fifth is laid out as the fifth
