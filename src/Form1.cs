@@ -28,6 +28,8 @@ namespace THE_QUEST_FINAL_LAB
        private bool playerIsAttacking = false;
        private bool playerDead = false;
         private int timer;
+        // The item lying in the room once the redraw after its pick-up has equipped it
+        private Weapon weaponEquippedFromRoom;
         private Random random = new Random();
 
         // The Dungeon constructor
@@ -434,41 +436,49 @@ namespace THE_QUEST_FINAL_LAB
                 }
             }
 
-            // The item lying in the room also causes an Equip call. UseThisWepon does nothing
-            // unless that item is already in the inventory.
+            // The item lying in the room also causes an Equip call, on the first redraw after it is
+            // picked up only, so an item chosen later from the inventory stays equipped.
+            // UseThisWepon does nothing unless that item is already in the inventory.
             if (game.WeaponInRoom != null)
             {
+                bool equipRoomItem = game.WeaponInRoom.PickedUp == true && game.WeaponInRoom != weaponEquippedFromRoom;
+                if (equipRoomItem == true)
+                    weaponEquippedFromRoom = game.WeaponInRoom;
                 // Check the weapons and always display the remaining of the item
                 PictureBox wepondToBeDisplayed = null;
                 switch (game.WeaponInRoom.Name)
                 {
                     case "Sword":
                         wepondToBeDisplayed = picSword;
-                        UseThisWepon(attackWepond_Sword, "Sword", "weapon");
+                        if (equipRoomItem == true)
+                            UseThisWepon(attackWepond_Sword, "Sword", "weapon");
                         break;
                     case "Bow":
                         wepondToBeDisplayed = picBow;
-                        UseThisWepon(attackWepond_Bow, "Bow", "weapon");
+                        if (equipRoomItem == true)
+                            UseThisWepon(attackWepond_Bow, "Bow", "weapon");
                         break;
                     case "Mace":
                         wepondToBeDisplayed = picMace;
-                        UseThisWepon(attackWepond_Mace, "Mace", "weapon");
+                        if (equipRoomItem == true)
+                            UseThisWepon(attackWepond_Mace, "Mace", "weapon");
                         break;
                     // For a potion lying in the room, a weapon is equipped instead, so the attack
                     // buttons keep their four-direction layout.
                     case "Red Potion":
                         wepondToBeDisplayed = picRedPotion;
-                        UseThisWepon(attackWepond_Sword, "Sword", "weapon");
+                        if (equipRoomItem == true)
+                            UseThisWepon(attackWepond_Sword, "Sword", "weapon");
                         break;
                     case "Blue Potion":
                         wepondToBeDisplayed = picBluePotion;
                         // On level 4 the Bow is tried instead of the Sword.
-                        if (game.Level != 4)
+                        if (equipRoomItem == true && game.Level != 4)
                         {
                             UseThisWepon(attackWepond_Sword, "Sword", "weapon");
                         }
                         // Use bow 
-                        else
+                        else if (equipRoomItem == true)
                         {
                             UseThisWepon(attackWepond_Bow, "Bow", "weapon");
                         }
@@ -532,6 +542,7 @@ namespace THE_QUEST_FINAL_LAB
             // This is determined by checking the player health
             if (game.PlayerHitPoints <= 0)
             {
+                timer = 0;
                 timer1.Enabled = true;
                 playerDead = true;
                 picPlayer.Image = THE_QUEST_FINAL_LAB.Properties.Resources.playerdead;
@@ -665,8 +676,8 @@ namespace THE_QUEST_FINAL_LAB
         // If the player is dead, show the thumb down in 1 second by freezing the screen
         private void timer1_Tick_1(object sender, EventArgs e)
         {
-            // The timer field is never reset, so the still-dead image is set once the total tick
-            // count passes 11. The timer then stops itself.
+            // The timer field is reset at each death, so the still-dead image is set once the
+            // ticks since then pass 11. The timer then stops itself.
             timer++;
             if (timer > 11)
             {

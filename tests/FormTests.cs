@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +21,19 @@ namespace THE_QUEST_FINAL_LAB.Tests
         public Control Find(string name)
         {
             return Controls.Find(name, true)[0];
+        }
+
+        // Form1 playing this game from now on
+        public void Play(Game game)
+        {
+            typeof(Form1).GetField("game", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, game);
+        }
+
+        // A mouse click on the control, as its Click handlers get it
+        public void ClickOn(string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Find(name), new object[] { EventArgs.Empty });
         }
     }
 
@@ -71,6 +85,26 @@ namespace THE_QUEST_FINAL_LAB.Tests
             Assert.Equal(new Point(88, 57), PlayerLocation);
             form.Press(Keys.Down);
             Assert.Equal(new Point(88, 67), PlayerLocation);
+        }
+
+        [Fact]
+        public void ItemChosenFromTheInventoryStaysEquippedAfterAMove()
+        {
+            // On a floor two steps wide each level's item lies within reach of any step
+            Random random = new Random(1);
+            Game game = new Game(new Rectangle(78, 57, 20, 10));
+            game.NewLevel(random);
+            game.Enemies.Clear();
+            game.Move(Direction.Right, random);
+            game.NewLevel(random);
+            form.Play(game);
+
+            form.Press(Keys.Left);
+            Assert.True(form.Find("attackWepond_RedPotion").Visible);
+            form.ClickOn("attackWepond_RedPotion");
+            Assert.Equal("Drink", form.Find("btnAtkUp").Text);
+            form.Press(Keys.Right);
+            Assert.Equal("Drink", form.Find("btnAtkUp").Text);
         }
 
         [Fact]
